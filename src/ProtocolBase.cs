@@ -143,4 +143,20 @@ namespace Protocol {
         [ProtoBuf.ProtoEnum(Name = @"SKILL_SLOT_MAX_NUM", Value = 3)]
         SKILL_SLOT_MAX_NUM = 3,
     }
+
+    [ProtoBuf.ProtoContract(Name = @"ItemBoxType")]
+    public enum ItemBoxType {
+        [ProtoBuf.ProtoEnum(Name = @"ITEM_BOX_TYPE_GAME", Value = 0)]
+        ITEM_BOX_TYPE_GAME = 0,
+    }
+
+    [ProtoBuf.ProtoContract(Name = @"InventoryType")]
+    public enum InventoryType {
+        [ProtoBuf.ProtoEnum(Name = @"INVENTORY_TYPE_NONE", Value = 0)]
+        INVENTORY_TYPE_NONE = 0,
+    }
+
+    [ProtoBuf.ProtoContract(Name = @"PrpgMessageID")]
+    public enum PrpgMessageID {
+    }
 }

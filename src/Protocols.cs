@@ -529,6 +529,110 @@ public class DungeonDailyMissionRecord : IExtensible {
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 }
+[ProtoContract(Name=@"SessionInfo")]
+[System.Serializable]
+public class SessionInfo : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"ItemInfo")]
+[System.Serializable]
+public class ItemInfo : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"ScoreDetail")]
+[System.Serializable]
+public class ScoreDetail : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"HandlingLog")]
+[System.Serializable]
+public class HandlingLog : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"PlayLog")]
+[System.Serializable]
+public class PlayLog : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"MonsterAttackData")]
+[System.Serializable]
+public class MonsterAttackData : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"FailedData")]
+[System.Serializable]
+public class FailedData : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"SpellData")]
+[System.Serializable]
+public class SpellData : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"CoffinGetData")]
+[System.Serializable]
+public class CoffinGetData : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"CoffinData")]
+[System.Serializable]
+public class CoffinData : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"LinkUserInfo")]
+[System.Serializable]
+public class LinkUserInfo : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"UserSimpleInfo")]
+[System.Serializable]
+public class UserSimpleInfo : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+[ProtoContract(Name=@"UserReceiveStaminaStatus")]
+[System.Serializable]
+public class UserReceiveStaminaStatus : IExtensible {
+  private IExtension extensionObject;
+  IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
 
 /// <summary>
 /// Sample request with two required members. The property keeps the stirng_value spelling, and its

@@ -5,6 +5,134 @@ namespace Protocol {
 
   #region Messages
 
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_Echo")]
+  public class C2S_Echo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_Echo")]
+  public class S2C_Echo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CreateChara")]
+  public class C2S_CreateChara : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CreateChara")]
+  public class S2C_CreateChara : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_Login")]
+  public class C2S_Login : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_Login")]
+  public class S2C_Login : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_Logout")]
+  public class C2S_Logout : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_Logout")]
+  public class S2C_Logout : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserInfo")]
+  public class C2S_GetUserInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserInfo")]
+  public class S2C_GetUserInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserItemInfo")]
+  public class C2S_GetUserItemInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserItemInfo")]
+  public class S2C_GetUserItemInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserStageScore")]
+  public class C2S_GetUserStageScore : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserStageScore")]
+  public class S2C_GetUserStageScore : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserRanking")]
+  public class C2S_GetUserRanking : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserRanking")]
+  public class S2C_GetUserRanking : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
   /// <summary>
   /// Tags 1, 2, 4, 5 and 6 carry the user, map, stage, dungeon and floor ids. C2S_SetStageResult,
   /// C2S_SendCoffinItem and C2S_GetUserCoffinData reuse them under the same numbers. All five are
@@ -817,6 +945,1606 @@ namespace Protocol {
       set { _user_id = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserNpcData")]
+  public class C2S_GetUserNpcData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserNpcData")]
+  public class S2C_GetUserNpcData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CancelUserNpc")]
+  public class C2S_CancelUserNpc : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CancelUserNpc")]
+  public class S2C_CancelUserNpc : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserPartnershipData")]
+  public class C2S_GetUserPartnershipData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserPartnershipData")]
+  public class S2C_GetUserPartnershipData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CreateUserPartnership")]
+  public class C2S_CreateUserPartnership : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CreateUserPartnership")]
+  public class S2C_CreateUserPartnership : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CancelUserPartnership")]
+  public class C2S_CancelUserPartnership : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CancelUserPartnership")]
+  public class S2C_CancelUserPartnership : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserSimpleData")]
+  public class C2S_GetUserSimpleData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserSimpleData")]
+  public class S2C_GetUserSimpleData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserSequenceList")]
+  public class C2S_GetUserSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserSequenceList")]
+  public class S2C_GetUserSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserSequenceStatus")]
+  public class C2S_ChangeUserSequenceStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserSequenceStatus")]
+  public class S2C_ChangeUserSequenceStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserItemBag")]
+  public class C2S_ChangeUserItemBag : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserItemBag")]
+  public class S2C_ChangeUserItemBag : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserWarehouse")]
+  public class C2S_ChangeUserWarehouse : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserWarehouse")]
+  public class S2C_ChangeUserWarehouse : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserItemBox")]
+  public class C2S_GetUserItemBox : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserItemBox")]
+  public class S2C_GetUserItemBox : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_OpenUserItemBox")]
+  public class C2S_OpenUserItemBox : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_OpenUserItemBox")]
+  public class S2C_OpenUserItemBox : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SetUserStageData")]
+  public class C2S_SetUserStageData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SetUserStageData")]
+  public class S2C_SetUserStageData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserStageData")]
+  public class C2S_GetUserStageData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserStageData")]
+  public class S2C_GetUserStageData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SetUserChapterData")]
+  public class C2S_SetUserChapterData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SetUserChapterData")]
+  public class S2C_SetUserChapterData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserChapterData")]
+  public class C2S_GetUserChapterData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserChapterData")]
+  public class S2C_GetUserChapterData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserEquip")]
+  public class C2S_ChangeUserEquip : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserEquip")]
+  public class S2C_ChangeUserEquip : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserFavorite")]
+  public class C2S_ChangeUserFavorite : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserFavorite")]
+  public class S2C_ChangeUserFavorite : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_UseUserGem")]
+  public class C2S_UseUserGem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_UseUserGem")]
+  public class S2C_UseUserGem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserShopItemList")]
+  public class C2S_GetUserShopItemList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserShopItemList")]
+  public class S2C_GetUserShopItemList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_BuyUserItem")]
+  public class C2S_BuyUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_BuyUserItem")]
+  public class S2C_BuyUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SaleUserItem")]
+  public class C2S_SaleUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SaleUserItem")]
+  public class S2C_SaleUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetOpenSequenceInfoList")]
+  public class C2S_GetOpenSequenceInfoList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetOpenSequenceInfoList")]
+  public class S2C_GetOpenSequenceInfoList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_EntryFacebookId")]
+  public class C2S_EntryFacebookId : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_EntryFacebookId")]
+  public class S2C_EntryFacebookId : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_UpdateUserFacebookFriend")]
+  public class C2S_UpdateUserFacebookFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_UpdateUserFacebookFriend")]
+  public class S2C_UpdateUserFacebookFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserFriendList")]
+  public class C2S_GetUserFriendList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserFriendList")]
+  public class S2C_GetUserFriendList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_RemoveUserFriendList")]
+  public class C2S_RemoveUserFriendList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_RemoveUserFriendList")]
+  public class S2C_RemoveUserFriendList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ApplyFriendManual")]
+  public class C2S_ApplyFriendManual : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ApplyFriendManual")]
+  public class S2C_ApplyFriendManual : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetFriendApplication")]
+  public class C2S_GetFriendApplication : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetFriendApplication")]
+  public class S2C_GetFriendApplication : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_AgreeFriendManual")]
+  public class C2S_AgreeFriendManual : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_AgreeFriendManual")]
+  public class S2C_AgreeFriendManual : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetInterestsStageStatus")]
+  public class C2S_GetInterestsStageStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetInterestsStageStatus")]
+  public class S2C_GetInterestsStageStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_RemoveFacebookId")]
+  public class C2S_RemoveFacebookId : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_RemoveFacebookId")]
+  public class S2C_RemoveFacebookId : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetPartnershipCandidateList")]
+  public class C2S_GetPartnershipCandidateList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetPartnershipCandidateList")]
+  public class S2C_GetPartnershipCandidateList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SearchUserData")]
+  public class C2S_SearchUserData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SearchUserData")]
+  public class S2C_SearchUserData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserBlockList")]
+  public class C2S_GetUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserBlockList")]
+  public class S2C_GetUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CreateUserBlockList")]
+  public class C2S_CreateUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CreateUserBlockList")]
+  public class S2C_CreateUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CancelUserBlockList")]
+  public class C2S_CancelUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CancelUserBlockList")]
+  public class S2C_CancelUserBlockList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CheckNewArrivals")]
+  public class C2S_CheckNewArrivals : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CheckNewArrivals")]
+  public class S2C_CheckNewArrivals : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_RecoverUserStamina")]
+  public class C2S_RecoverUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_RecoverUserStamina")]
+  public class S2C_RecoverUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ExpandUserStamina")]
+  public class C2S_ExpandUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ExpandUserStamina")]
+  public class S2C_ExpandUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CheckStartStage")]
+  public class C2S_CheckStartStage : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CheckStartStage")]
+  public class S2C_CheckStartStage : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserFriendCode")]
+  public class C2S_GetUserFriendCode : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserFriendCode")]
+  public class S2C_GetUserFriendCode : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SynthesisUserItem")]
+  public class C2S_SynthesisUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SynthesisUserItem")]
+  public class S2C_SynthesisUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_UpdateUserItem")]
+  public class C2S_UpdateUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_UpdateUserItem")]
+  public class S2C_UpdateUserItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserStageStar")]
+  public class C2S_GetUserStageStar : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserStageStar")]
+  public class S2C_GetUserStageStar : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserAvatar")]
+  public class C2S_ChangeUserAvatar : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserAvatar")]
+  public class S2C_ChangeUserAvatar : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserFacilitiesLevel")]
+  public class C2S_ChangeUserFacilitiesLevel : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserFacilitiesLevel")]
+  public class S2C_ChangeUserFacilitiesLevel : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetFickleForgingList")]
+  public class C2S_GetFickleForgingList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetFickleForgingList")]
+  public class S2C_GetFickleForgingList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ForgeFickleItem")]
+  public class C2S_ForgeFickleItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ForgeFickleItem")]
+  public class S2C_ForgeFickleItem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_BuyUserSpell")]
+  public class C2S_BuyUserSpell : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_BuyUserSpell")]
+  public class S2C_BuyUserSpell : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetSpellShopList")]
+  public class C2S_GetSpellShopList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetSpellShopList")]
+  public class S2C_GetSpellShopList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserSpellList")]
+  public class C2S_GetUserSpellList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserSpellList")]
+  public class S2C_GetUserSpellList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserEndSequenceList")]
+  public class C2S_GetUserEndSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserEndSequenceList")]
+  public class S2C_GetUserEndSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetExcellentUserInfo")]
+  public class C2S_GetExcellentUserInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetExcellentUserInfo")]
+  public class S2C_GetExcellentUserInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ResetUserSequenceList")]
+  public class C2S_ResetUserSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ResetUserSequenceList")]
+  public class S2C_ResetUserSequenceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserCurrentChapter")]
+  public class C2S_ChangeUserCurrentChapter : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserCurrentChapter")]
+  public class S2C_ChangeUserCurrentChapter : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_BuyUserGold")]
+  public class C2S_BuyUserGold : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_BuyUserGold")]
+  public class S2C_BuyUserGold : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserStarList")]
+  public class C2S_GetUserStarList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserStarList")]
+  public class S2C_GetUserStarList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ContinueUserDungeon")]
+  public class C2S_ContinueUserDungeon : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ContinueUserDungeon")]
+  public class S2C_ContinueUserDungeon : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserHelp")]
+  public class C2S_ChangeUserHelp : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserHelp")]
+  public class S2C_ChangeUserHelp : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserMessageFlg")]
+  public class C2S_ChangeUserMessageFlg : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserMessageFlg")]
+  public class S2C_ChangeUserMessageFlg : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SynthesisUserEquip")]
+  public class C2S_SynthesisUserEquip : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SynthesisUserEquip")]
+  public class S2C_SynthesisUserEquip : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetInfomation")]
+  public class C2S_GetInfomation : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetInfomation")]
+  public class S2C_GetInfomation : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetAssetServerInfo")]
+  public class C2S_GetAssetServerInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetAssetServerInfo")]
+  public class S2C_GetAssetServerInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ExtendItemBag")]
+  public class C2S_ExtendItemBag : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ExtendItemBag")]
+  public class S2C_ExtendItemBag : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_PlayJobGacha")]
+  public class C2S_PlayJobGacha : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_PlayJobGacha")]
+  public class S2C_PlayJobGacha : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeJob")]
+  public class C2S_ChangeJob : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeJob")]
+  public class S2C_ChangeJob : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserJobList")]
+  public class C2S_GetUserJobList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserJobList")]
+  public class S2C_GetUserJobList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_AddFriend")]
+  public class C2S_AddFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_AddFriend")]
+  public class S2C_AddFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserFollowerList")]
+  public class C2S_GetUserFollowerList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserFollowerList")]
+  public class S2C_GetUserFollowerList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserFacebookNotFriend")]
+  public class C2S_GetUserFacebookNotFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserFacebookNotFriend")]
+  public class S2C_GetUserFacebookNotFriend : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeGender")]
+  public class C2S_ChangeGender : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeGender")]
+  public class S2C_ChangeGender : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SendUserStamina")]
+  public class C2S_SendUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SendUserStamina")]
+  public class S2C_SendUserStamina : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_EntrySerialCode")]
+  public class C2S_EntrySerialCode : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_EntrySerialCode")]
+  public class S2C_EntrySerialCode : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetEventRanking")]
+  public class C2S_GetEventRanking : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetEventRanking")]
+  public class S2C_GetEventRanking : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetEventRankingList")]
+  public class C2S_GetEventRankingList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetEventRankingList")]
+  public class S2C_GetEventRankingList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetAcquaintanceList")]
+  public class C2S_GetAcquaintanceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetAcquaintanceList")]
+  public class S2C_GetAcquaintanceList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserQuestList")]
+  public class C2S_GetUserQuestList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserQuestList")]
+  public class S2C_GetUserQuestList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserQuestStatus")]
+  public class C2S_ChangeUserQuestStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserQuestStatus")]
+  public class S2C_ChangeUserQuestStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_BuyGem")]
+  public class C2S_BuyGem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_BuyGem")]
+  public class S2C_BuyGem : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_DestroyPot")]
+  public class C2S_DestroyPot : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_DestroyPot")]
+  public class S2C_DestroyPot : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetInvitationStatus")]
+  public class C2S_GetInvitationStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetInvitationStatus")]
+  public class S2C_GetInvitationStatus : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SendInvitationReward")]
+  public class C2S_SendInvitationReward : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SendInvitationReward")]
+  public class S2C_SendInvitationReward : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_PlayAbilityGacha")]
+  public class C2S_PlayAbilityGacha : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_PlayAbilityGacha")]
+  public class S2C_PlayAbilityGacha : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetUserAbility")]
+  public class C2S_GetUserAbility : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetUserAbility")]
+  public class S2C_GetUserAbility : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_SetUserAbility")]
+  public class C2S_SetUserAbility : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_SetUserAbility")]
+  public class S2C_SetUserAbility : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetServerData")]
+  public class C2S_GetServerData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetServerData")]
+  public class S2C_GetServerData : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserProfile")]
+  public class C2S_ChangeUserProfile : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserProfile")]
+  public class S2C_ChangeUserProfile : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserRandomMsg")]
+  public class C2S_ChangeUserRandomMsg : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserRandomMsg")]
+  public class S2C_ChangeUserRandomMsg : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeUserOption")]
+  public class C2S_ChangeUserOption : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeUserOption")]
+  public class S2C_ChangeUserOption : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CheckUserLoginReward")]
+  public class C2S_CheckUserLoginReward : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CheckUserLoginReward")]
+  public class S2C_CheckUserLoginReward : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CheckAuthTicket")]
+  public class C2S_CheckAuthTicket : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CheckAuthTicket")]
+  public class S2C_CheckAuthTicket : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ExtendWarehouse")]
+  public class C2S_ExtendWarehouse : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ExtendWarehouse")]
+  public class S2C_ExtendWarehouse : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_UseSatori")]
+  public class C2S_UseSatori : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_UseSatori")]
+  public class S2C_UseSatori : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeJobColor")]
+  public class C2S_ChangeJobColor : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeJobColor")]
+  public class S2C_ChangeJobColor : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetFlowingMessage")]
+  public class C2S_GetFlowingMessage : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetFlowingMessage")]
+  public class S2C_GetFlowingMessage : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetDestroyPotCount")]
+  public class C2S_GetDestroyPotCount : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetDestroyPotCount")]
+  public class S2C_GetDestroyPotCount : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_CheckFollower")]
+  public class C2S_CheckFollower : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_CheckFollower")]
+  public class S2C_CheckFollower : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetDailyMissionList")]
+  public class C2S_GetDailyMissionList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetDailyMissionList")]
+  public class S2C_GetDailyMissionList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GetCoopMissionList")]
+  public class C2S_GetCoopMissionList : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
+  }
+
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GetCoopMissionList")]
+  public class S2C_GetCoopMissionList : global::ProtoBuf.IExtensible
+  {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIt)
       => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIt);
